@@ -690,4 +690,40 @@ namespace tms_api_test.ServiceReference1 {
             this.Username = Username;
         }
     }
+    
+    public enum AcknowledgeType {
+    }
+    
+    public enum AdvancedShipNoticeType {
+    }
+    
+    public enum UpdateAdvancedShipNoticeType {
+    }
+    
+    public enum GetAdvancedShipNoticeType {
+    }
+    
+    public enum BillingReportType {
+    }
+    
+    public enum CreateTrackingEventActionType {
+    }
+    
+    public enum ResourceType {
+    }
+    
+    public partial class Address {
+    }
+    
+    public partial class PackingListRecord {
+    }
+    
+    public partial class PackingListRecordResult {
+    }
+    
+    public partial class ShipmentManifest {
+    }
+    
+    public partial class TrackingEvent {
+    }
 }
