@@ -97,6 +97,7 @@ namespace tms_api_test
                 + "\",\"trade_type\":\"ZYXT\",\"country\":\"US\",\"consignee_city\":\"Sampletown\",\"consignee_telephone\":\"15550100000\",\"consignee_name\":\"John Sample\",\"consignee_postcode\":\"00000\",\"consignee_state\":\"California\",\"consignee_address\":\"1 Sample Street Sampletown California United States\",\"customer_id\":\"" + strCustomerid
                 + "\",\"customer_userid\":\"" + strUserid
                 + "\",\"orderInvoiceParam\":[{\"invoice_amount\":\"11.00\",\"sku\":\"Strap Buckle 表带  Isssss\",\"invoice_title\":\"Strap Buckle Issssss\",\"invoice_pcs\":\"1\",\"invoice_weight\":\"2\"}]}";
+            strUrl = m_strURL + "/createOrderApi.htm";
            strRet = PostMoths(strUrl, strParam);
             strRet = HttpUtility.UrlDecode(strRet);
 

@@ -10,9 +10,14 @@ import json
 import os
 import sys
 from http.server import BaseHTTPRequestHandler, HTTPServer
-from urllib.parse import urlsplit
+from urllib.parse import parse_qs, quote, urlsplit
 
 DATA = {}
+
+
+def refused(message):
+    # The form URL-decodes the reply, so the message travels URL-encoded.
+    return {"ack": "false", "message": quote(message)}
 
 
 def product_list(query):
@@ -23,19 +28,52 @@ def label_types(query):
     return DATA["label_formats"]
 
 
+def sign_in(query):
+    for user in DATA["users"]:
+        if user["username"] == query.get("username") and user["password"] == query.get("password"):
+            return {"ack": "true", "customer_id": user["customer_id"], "customer_userid": user["customer_userid"]}
+    return refused("用户名或密码错误")
+
+
+def create_order(query):
+    order = json.loads(query["param"])
+    if not any(str(p["product_id"]) == order.get("product_id") for p in DATA["products"]):
+        return refused("产品不存在: %s" % order.get("product_id"))
+    if not any(str(u["customer_id"]) == order.get("customer_id") and str(u["customer_userid"]) == order.get("customer_userid")
+               for u in DATA["users"]):
+        return refused("客户不存在")
+    if any(o["reference_number"] == order.get("order_customerinvoicecode") for o in DATA["orders"]):
+        return refused("参考号已存在: %s" % order.get("order_customerinvoicecode"))
+    order_id = max([o["order_id"] for o in DATA["orders"]], default=0) + 1
+    held = {"order_id": order_id, "reference_number": order.get("order_customerinvoicecode"),
+            "tracking_number": "TN%09d" % order_id, "consignee_name": order.get("consignee_name"), "country": order.get("country")}
+    DATA["orders"].append(held)
+    return {"ack": "true", "message": "", "reference_number": held["reference_number"], "order_id": order_id,
+            "tracking_number": held["tracking_number"]}
+
+
 ROUTES = {
     (8082, "/getProductList.htm"): product_list,
     (8082, "/selectLabelType.htm"): label_types,
+    (8082, "/selectAuth.htm"): sign_in,
+    (8082, "/createOrderApi.htm"): create_order,
 }
 
 
 class Handler(BaseHTTPRequestHandler):
     def do_GET(self):
+        self.answer("")
+
+    def do_POST(self):
+        self.answer(self.rfile.read(int(self.headers["Content-Length"])).decode("utf-8"))
+
+    def answer(self, form):
         url = urlsplit(self.path)
         route = ROUTES.get((url.port or 80, url.path))
         if route is None:
             return self.reply(404, b"not found", "text/plain")
-        self.reply(200, json.dumps(route(url), ensure_ascii=False, separators=(",", ":")).encode("utf-8"))
+        query = {k: v[0] for k, v in parse_qs(url.query + "&" + form).items()}
+        self.reply(200, json.dumps(route(query), ensure_ascii=False, separators=(",", ":")).encode("utf-8"))
 
     def reply(self, status, body, content_type="application/json"):
         self.send_response(status)

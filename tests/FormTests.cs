@@ -43,5 +43,21 @@ namespace tms_api_test.Tests
                 WebRequest.DefaultWebProxy = proxy;
             }
         }
+
+        [Fact]
+        public void CreateOrderCreatesItThenRefusesTheRepeatedReference()
+        {
+            using (frmTMSAPITEST form = new frmTMSAPITEST())
+            {
+                form.Show();
+                string created = TmsStandIn.Click(form, "btnCreateOrder").Single();
+                Assert.StartsWith("创建成功", created);
+                Assert.Contains("\"order_id\":298804", created);
+
+                string refused = TmsStandIn.Click(form, "btnCreateOrder").Single();
+                Assert.Contains("\"ack\":\"false\"", refused);
+                Assert.Contains("参考号已存在: A0009081", refused);
+            }
+        }
     }
 }
