@@ -1,4 +1,5 @@
-"""Stand-in for the TMS server (its HTTP API on port 8082), which can't be had here.
+"""Stand-in for the TMS server (its HTTP API on port 8082 and its label renderer on 8089), which
+can't be had here.
 
 Not the real server: a small HTTP proxy that the program reaches through http_proxy (or a test's
 WebRequest.DefaultWebProxy). A proxied request line holds the whole URL, so it routes on the
@@ -20,22 +21,22 @@ def refused(message):
     return {"ack": "false", "message": quote(message)}
 
 
-def product_list(query):
+def product_list(query, url):
     return [{"product_id": p["product_id"], "product_shortname": p["product_shortname"]} for p in DATA["products"]]
 
 
-def label_types(query):
+def label_types(query, url):
     return DATA["label_formats"]
 
 
-def sign_in(query):
+def sign_in(query, url):
     for user in DATA["users"]:
         if user["username"] == query.get("username") and user["password"] == query.get("password"):
             return {"ack": "true", "customer_id": user["customer_id"], "customer_userid": user["customer_userid"]}
     return refused("用户名或密码错误")
 
 
-def create_order(query):
+def create_order(query, url):
     order = json.loads(query["param"])
     if not any(str(p["product_id"]) == order.get("product_id") for p in DATA["products"]):
         return refused("产品不存在: %s" % order.get("product_id"))
@@ -52,11 +53,56 @@ def create_order(query):
             "tracking_number": held["tracking_number"]}
 
 
+def pdf(pages):
+    # A plain PDF, one page of text lines for each entry of pages.
+    objects = ["<< /Type /Catalog /Pages 2 0 R >>", "", "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>"]
+    kids = []
+    for lines in pages:
+        text = " ".join("(%s) Tj T*" % line.replace("\\", "\\\\").replace("(", "\\(").replace(")", "\\)") for line in lines)
+        stream = "BT /F1 12 Tf 14 TL 20 250 Td %s ET" % text
+        objects.append("<< /Length %d >>\nstream\n%s\nendstream" % (len(stream), stream))
+        objects.append("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 283 283] /Resources << /Font << /F1 3 0 R >> >>"
+                       " /Contents %d 0 R >>" % len(objects))
+        kids.append("%d 0 R" % len(objects))
+    objects[1] = "<< /Type /Pages /Kids [%s] /Count %d >>" % (" ".join(kids), len(kids))
+    out = b"%PDF-1.4\n"
+    offsets = []
+    for number, obj in enumerate(objects, 1):
+        offsets.append(len(out))
+        out += b"%d 0 obj\n%s\nendobj\n" % (number, obj.encode("latin-1", "replace"))
+    xref = len(out)
+    out += b"xref\n0 %d\n0000000000 65535 f \n" % (len(objects) + 1) + b"".join(b"%010d 00000 n \n" % o for o in offsets)
+    return out + b"trailer\n<< /Size %d /Root 1 0 R >>\nstartxref\n%d\n%%%%EOF\n" % (len(objects) + 1, xref)
+
+
+def labels(query, url):
+    orders = {str(o["order_id"]): o for o in DATA["orders"]}
+    pages = []
+    for order_id in query.get("order_id", "").split(","):
+        if order_id not in orders:
+            return 404, ("order not found: %s" % order_id).encode("utf-8"), "text/plain"
+        order = orders[order_id]
+        pages.append(["Order %s" % order_id, "Tracking %s" % order["tracking_number"], "Consignee %s" % order["consignee_name"],
+                      "Country %s" % order["country"], "Format %s" % query.get("Format", ""),
+                      "PrintType %s" % query.get("PrintType", "")])
+    return 200, pdf(pages), "application/pdf"
+
+
+def eub_print_path(query, url):
+    if not any(str(o["order_id"]) == query.get("order_id") for o in DATA["orders"]):
+        return 200, b"", "text/plain"
+    print_type = "EUB_A4" if query.get("format") == "A4" else "EUB_10_10"
+    return 200, ("http://%s:8089/order/FastRpt/PDF_NEW.aspx?Format=EUB&PrintType=%s&order_id=%s"
+                 % (url.hostname, print_type, query["order_id"])).encode("utf-8"), "text/plain"
+
+
 ROUTES = {
     (8082, "/getProductList.htm"): product_list,
     (8082, "/selectLabelType.htm"): label_types,
     (8082, "/selectAuth.htm"): sign_in,
     (8082, "/createOrderApi.htm"): create_order,
+    (8082, "/getEUBPrintPath.htm"): eub_print_path,
+    (8089, "/order/FastRpt/PDF_NEW.aspx"): labels,
 }
 
 
@@ -73,9 +119,12 @@ class Handler(BaseHTTPRequestHandler):
         if route is None:
             return self.reply(404, b"not found", "text/plain")
         query = {k: v[0] for k, v in parse_qs(url.query + "&" + form).items()}
-        self.reply(200, json.dumps(route(query), ensure_ascii=False, separators=(",", ":")).encode("utf-8"))
+        result = route(query, url)
+        if not isinstance(result, tuple):
+            result = 200, json.dumps(result, ensure_ascii=False, separators=(",", ":")).encode("utf-8"), "application/json"
+        self.reply(*result)
 
-    def reply(self, status, body, content_type="application/json"):
+    def reply(self, status, body, content_type):
         self.send_response(status)
         self.send_header("Content-Type", content_type + "; charset=utf-8")
         self.send_header("Content-Length", str(len(body)))

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -57,6 +58,56 @@ namespace tms_api_test.Tests
                 string refused = TmsStandIn.Click(form, "btnCreateOrder").Single();
                 Assert.Contains("\"ack\":\"false\"", refused);
                 Assert.Contains("参考号已存在: A0009081", refused);
+            }
+        }
+
+        [Fact]
+        public void PrintLabelAsksForAFormatThenWritesTheChosenOne()
+        {
+            using (frmTMSAPITEST form = new frmTMSAPITEST())
+            {
+                form.Show();
+                File.Delete("C:\\TEMP\\1.PDF");
+                ComboBox cobLableList = (ComboBox)form.Controls["cobLableList"];
+                cobLableList.Text = "";
+                Assert.Equal(new[] { "请选择打印格式" }, TmsStandIn.Click(form, "btnPrintLable"));
+                Assert.False(File.Exists("C:\\TEMP\\1.PDF"));
+
+                cobLableList.SelectedIndex = 1;
+                Assert.Empty(TmsStandIn.Click(form, "btnPrintLable"));
+                string pdf = File.ReadAllText("C:\\TEMP\\1.PDF");
+                Assert.StartsWith("%PDF", pdf);
+                Assert.Contains("(Order 298803)", pdf);
+                Assert.Contains("(PrintType A4)", pdf);
+            }
+        }
+
+        [Fact]
+        public void Label10_10PrintsBothOrders()
+        {
+            using (frmTMSAPITEST form = new frmTMSAPITEST())
+            {
+                form.Show();
+                Assert.Equal(new[] { "处理完成" }, TmsStandIn.Click(form, "btnLable10_10"));
+                string pdf = File.ReadAllText("C:\\TEMP\\1.PDF");
+                Assert.Contains("(Order 298803)", pdf);
+                Assert.Contains("(Order 298801)", pdf);
+            }
+        }
+
+        [Theory]
+        [InlineData("button1", "(PrintType EUB_10_10)")]
+        [InlineData("button2", "(PrintType EUB_A4)")]
+        public void EubPrintsTheLabelAtItsPath(string button, string printType)
+        {
+            using (frmTMSAPITEST form = new frmTMSAPITEST())
+            {
+                form.Show();
+                File.Delete("c:\\temp\\111..pdf");
+                Assert.Equal(new[] { "处理完成" }, TmsStandIn.Click(form, button));
+                string pdf = File.ReadAllText("c:\\temp\\111..pdf");
+                Assert.Contains("(Order 298803)", pdf);
+                Assert.Contains(printType, pdf);
             }
         }
     }
