@@ -81,34 +81,41 @@ namespace tms_api_test
         }
         private void btnCreateOrder_Click(object sender, EventArgs e)
         {
-            //1、取得身份认证信息 
-           string strUrl = m_strURL + "/selectAuth.htm?username=ADMIN&password=YOUR_PASSWORD";
-           HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
-           hd.Timeout = m_Timeout;
-           hd.Response();
-   
-           string strRet = hd.GetResponseText("utf-8");   
-   
-            string strCustomerid = "16421";
-            string strUserid = "12881";
-            string strProductid = "1881";
-
-            string strParam = "param={\"buyerid\":\"\",\"order_customerinvoicecode\":\"A0009081\",\"order_serveinvoicecode\":\"\",\"product_id\":\"" + strProductid
-                + "\",\"trade_type\":\"ZYXT\",\"country\":\"US\",\"consignee_city\":\"Sampletown\",\"consignee_telephone\":\"15550100000\",\"consignee_name\":\"John Sample\",\"consignee_postcode\":\"00000\",\"consignee_state\":\"California\",\"consignee_address\":\"1 Sample Street Sampletown California United States\",\"customer_id\":\"" + strCustomerid
-                + "\",\"customer_userid\":\"" + strUserid
-                + "\",\"orderInvoiceParam\":[{\"invoice_amount\":\"11.00\",\"sku\":\"Strap Buckle 表带  Isssss\",\"invoice_title\":\"Strap Buckle Issssss\",\"invoice_pcs\":\"1\",\"invoice_weight\":\"2\"}]}";
-            strUrl = m_strURL + "/createOrderApi.htm";
-           strRet = PostMoths(strUrl, strParam);
-            strRet = HttpUtility.UrlDecode(strRet);
-
-
-            if (strRet.IndexOf("\"ack\":\"false\"") != -1)
+            try
             {
-                MessageBox.Show(strRet);
+                //1、取得身份认证信息 
+               string strUrl = m_strURL + "/selectAuth.htm?username=ADMIN&password=YOUR_PASSWORD";
+               HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+               hd.Timeout = m_Timeout;
+               hd.Response();
+   
+               string strRet = hd.GetResponseText("utf-8");   
+   
+                string strCustomerid = "16421";
+                string strUserid = "12881";
+                string strProductid = "1881";
+
+                string strParam = "param={\"buyerid\":\"\",\"order_customerinvoicecode\":\"A0009081\",\"order_serveinvoicecode\":\"\",\"product_id\":\"" + strProductid
+                    + "\",\"trade_type\":\"ZYXT\",\"country\":\"US\",\"consignee_city\":\"Sampletown\",\"consignee_telephone\":\"15550100000\",\"consignee_name\":\"John Sample\",\"consignee_postcode\":\"00000\",\"consignee_state\":\"California\",\"consignee_address\":\"1 Sample Street Sampletown California United States\",\"customer_id\":\"" + strCustomerid
+                    + "\",\"customer_userid\":\"" + strUserid
+                    + "\",\"orderInvoiceParam\":[{\"invoice_amount\":\"11.00\",\"sku\":\"Strap Buckle 表带  Isssss\",\"invoice_title\":\"Strap Buckle Issssss\",\"invoice_pcs\":\"1\",\"invoice_weight\":\"2\"}]}";
+                strUrl = m_strURL + "/createOrderApi.htm";
+               strRet = PostMoths(strUrl, strParam);
+                strRet = HttpUtility.UrlDecode(strRet);
+
+
+                if (strRet.IndexOf("\"ack\":\"false\"") != -1)
+                {
+                    MessageBox.Show(strRet);
+                }
+                else
+                {
+                    MessageBox.Show("创建成功," + strRet);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                MessageBox.Show("创建成功," + strRet);
+                MessageBox.Show(ex.Message);
             }
         }      
 
@@ -138,7 +145,7 @@ namespace tms_api_test
                 {
                     result += line + "\r\n"; 
                 }
-                if(result.Substring(8, 1) == "\"")
+                if(result.Length > 8 && result.Substring(8, 1) == "\"")
                 {
                     sr.Close();
                     result = "";				
@@ -198,63 +205,84 @@ namespace tms_api_test
 
         private void btnLable10_10_Click(object sender, EventArgs e)
         {
-            string strOrderids = "298803,298801";
+            try
+            {
+                string strOrderids = "298803,298801";
 
-            string strUrl = "http://www.tms-api.example:8089/order/FastRpt/PDF_NEW.aspx?PrintType=lab10_10&order_id=" + strOrderids;
-            HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
-            hd.Timeout = m_Timeout;
-            hd.Response();
+                string strUrl = "http://www.tms-api.example:8089/order/FastRpt/PDF_NEW.aspx?PrintType=lab10_10&order_id=" + strOrderids;
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                hd.Timeout = m_Timeout;
+                hd.Response();
 
-            MemoryStream stream = hd.GetResponseStream();
+                MemoryStream stream = hd.GetResponseStream();
 
-            string strPath = "C:\\TEMP\\1.PDF";
-            File.Delete(strPath);
-            FileStream fs = new FileStream(strPath, FileMode.OpenOrCreate);
-            BinaryWriter w = new BinaryWriter(fs);
-            w.Write(stream.ToArray());
-            fs.Close();
-            stream.Close();
-            MessageBox.Show("处理完成");
+                string strPath = "C:\\TEMP\\1.PDF";
+                File.Delete(strPath);
+                FileStream fs = new FileStream(strPath, FileMode.OpenOrCreate);
+                BinaryWriter w = new BinaryWriter(fs);
+                w.Write(stream.ToArray());
+                fs.Close();
+                stream.Close();
+                MessageBox.Show("处理完成");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string strorderid = "298803";
-
-            string strUrl = m_strURL + "/getEUBPrintPath.htm?order_id=" + strorderid;
-            HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
-            hd.Timeout = m_Timeout;
-            hd.Response();
-            string strRet = hd.GetResponseText("utf-8");
-
-            if (strRet.Length > 0)
+            try
             {
-                WebClient client = new WebClient(); 
-                strRet = strRet.Replace("\0", "");
-                client.DownloadFile(new Uri(strRet), "c:\\temp\\111..pdf");
+                string strorderid = "298803";
+
+                string strUrl = m_strURL + "/getEUBPrintPath.htm?order_id=" + strorderid;
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                hd.Timeout = m_Timeout;
+                hd.Response();
+                string strRet = hd.GetResponseText("utf-8");
+
+                if (strRet.Length > 0)
+                {
+                    WebClient client = new WebClient(); 
+                    strRet = strRet.Replace("\0", "");
+                    client.DownloadFile(new Uri(strRet), "c:\\temp\\111..pdf");
             
+                }
+                MessageBox.Show("处理完成");
             }
-            MessageBox.Show("处理完成");
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            string strorderid = "298803";
-
-            string strUrl = m_strURL + "/getEUBPrintPath.htm?&format=A4&order_id=" + strorderid;
-            HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
-            hd.Timeout = m_Timeout;
-            hd.Response();
-            string strRet = hd.GetResponseText("utf-8");
-
-            if (strRet.Length > 0)
+            try
             {
-                WebClient client = new WebClient();
-                strRet = strRet.Replace("\0", "");
-                client.DownloadFile(new Uri(strRet), "c:\\temp\\111..pdf");
+                string strorderid = "298803";
 
+                string strUrl = m_strURL + "/getEUBPrintPath.htm?&format=A4&order_id=" + strorderid;
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                hd.Timeout = m_Timeout;
+                hd.Response();
+                string strRet = hd.GetResponseText("utf-8");
+
+                if (strRet.Length > 0)
+                {
+                    WebClient client = new WebClient();
+                    strRet = strRet.Replace("\0", "");
+                    client.DownloadFile(new Uri(strRet), "c:\\temp\\111..pdf");
+
+                }
+                MessageBox.Show("处理完成");
             }
-            MessageBox.Show("处理完成");
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void query_code()
