@@ -12,12 +12,12 @@ namespace tms_api_test
     public class frmTMSAPITEST : Form
     {
         private System.Windows.Forms.Button btnCreateOrder;
-        private System.Windows.Forms.Button btnLable10_10;
-        private System.Windows.Forms.Button btnPrintLable;
-        private System.Windows.Forms.ComboBox cobLableList;
+        private System.Windows.Forms.Button btnLabel10_10;
+        private System.Windows.Forms.Button btnPrintLabel;
+        private System.Windows.Forms.ComboBox cobLabelList;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox cobProdcutList;
+        private System.Windows.Forms.ComboBox cobProductList;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
 
@@ -49,9 +49,9 @@ namespace tms_api_test
 
                 string strRet = hd.GetResponseText();
                 DataTable dt = JsonConvert.DeserializeObject<DataTable>(strRet);
-                cobProdcutList.DataSource = dt;
-                cobProdcutList.ValueMember = "product_id";
-                cobProdcutList.DisplayMember = "product_shortname";
+                cobProductList.DataSource = dt;
+                cobProductList.ValueMember = "product_id";
+                cobProductList.DisplayMember = "product_shortname";
             }
             catch (Exception ex)
             {
@@ -70,9 +70,9 @@ namespace tms_api_test
 
                 string strRet = hd.GetResponseText();
                 DataTable dt = JsonConvert.DeserializeObject<DataTable>(strRet);
-                cobLableList.DataSource = dt;
-                cobLableList.ValueMember = "format_id";
-                cobLableList.DisplayMember = "format_name";
+                cobLabelList.DataSource = dt;
+                cobLabelList.ValueMember = "format_id";
+                cobLabelList.DisplayMember = "format_name";
             }
             catch (Exception ex)
             {
@@ -163,20 +163,20 @@ namespace tms_api_test
 
         }
 
-        private void btnPrintLable_Click(object sender, EventArgs e)
+        private void btnPrintLabel_Click(object sender, EventArgs e)
         {
             try
             {
-                if (cobLableList.Text.Trim().Length < 1)
+                if (cobLabelList.Text.Trim().Length < 1)
                 {
                     MessageBox.Show("请选择打印格式");
                     return;
                 }
               
 
-                string strFormatID = cobLableList.SelectedValue.ToString();
+                string strFormatID = cobLabelList.SelectedValue.ToString();
                 //根据格式挑选path
-                DataTable dt = cobLableList.DataSource as DataTable;
+                DataTable dt = cobLabelList.DataSource as DataTable;
                 DataRow[] drs = dt.Select("format_id='" + strFormatID.Replace("'", "''") + "'");
 
                 string strorderid = "298803";
@@ -203,7 +203,7 @@ namespace tms_api_test
 
         }
 
-        private void btnLable10_10_Click(object sender, EventArgs e)
+        private void btnLabel10_10_Click(object sender, EventArgs e)
         {
             try
             {
@@ -309,12 +309,12 @@ namespace tms_api_test
         private void InitializeComponent()
         {
             this.btnCreateOrder = new System.Windows.Forms.Button();
-            this.btnLable10_10 = new System.Windows.Forms.Button();
-            this.btnPrintLable = new System.Windows.Forms.Button();
-            this.cobLableList = new System.Windows.Forms.ComboBox();
+            this.btnLabel10_10 = new System.Windows.Forms.Button();
+            this.btnPrintLabel = new System.Windows.Forms.Button();
+            this.cobLabelList = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.cobProdcutList = new System.Windows.Forms.ComboBox();
+            this.cobProductList = new System.Windows.Forms.ComboBox();
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -329,33 +329,33 @@ namespace tms_api_test
             this.btnCreateOrder.UseVisualStyleBackColor = true;
             this.btnCreateOrder.Click += new System.EventHandler(this.btnCreateOrder_Click);
             // 
-            // btnLable10_10
+            // btnLabel10_10
             // 
-            this.btnLable10_10.Location = new System.Drawing.Point(384, 57);
-            this.btnLable10_10.Name = "btnLable10_10";
-            this.btnLable10_10.Size = new System.Drawing.Size(117, 23);
-            this.btnLable10_10.TabIndex = 1;
-            this.btnLable10_10.Text = "一键打印10*10";
-            this.btnLable10_10.UseVisualStyleBackColor = true;
-            this.btnLable10_10.Click += new System.EventHandler(this.btnLable10_10_Click);
+            this.btnLabel10_10.Location = new System.Drawing.Point(384, 57);
+            this.btnLabel10_10.Name = "btnLabel10_10";
+            this.btnLabel10_10.Size = new System.Drawing.Size(117, 23);
+            this.btnLabel10_10.TabIndex = 1;
+            this.btnLabel10_10.Text = "一键打印10*10";
+            this.btnLabel10_10.UseVisualStyleBackColor = true;
+            this.btnLabel10_10.Click += new System.EventHandler(this.btnLabel10_10_Click);
             // 
-            // btnPrintLable
+            // btnPrintLabel
             // 
-            this.btnPrintLable.Location = new System.Drawing.Point(267, 57);
-            this.btnPrintLable.Name = "btnPrintLable";
-            this.btnPrintLable.Size = new System.Drawing.Size(111, 23);
-            this.btnPrintLable.TabIndex = 2;
-            this.btnPrintLable.Text = "打印指定标签";
-            this.btnPrintLable.UseVisualStyleBackColor = true;
-            this.btnPrintLable.Click += new System.EventHandler(this.btnPrintLable_Click);
+            this.btnPrintLabel.Location = new System.Drawing.Point(267, 57);
+            this.btnPrintLabel.Name = "btnPrintLabel";
+            this.btnPrintLabel.Size = new System.Drawing.Size(111, 23);
+            this.btnPrintLabel.TabIndex = 2;
+            this.btnPrintLabel.Text = "打印指定标签";
+            this.btnPrintLabel.UseVisualStyleBackColor = true;
+            this.btnPrintLabel.Click += new System.EventHandler(this.btnPrintLabel_Click);
             // 
-            // cobLableList
+            // cobLabelList
             // 
-            this.cobLableList.FormattingEnabled = true;
-            this.cobLableList.Location = new System.Drawing.Point(101, 60);
-            this.cobLableList.Name = "cobLableList";
-            this.cobLableList.Size = new System.Drawing.Size(160, 20);
-            this.cobLableList.TabIndex = 5;
+            this.cobLabelList.FormattingEnabled = true;
+            this.cobLabelList.Location = new System.Drawing.Point(101, 60);
+            this.cobLabelList.Name = "cobLabelList";
+            this.cobLabelList.Size = new System.Drawing.Size(160, 20);
+            this.cobLabelList.TabIndex = 5;
             // 
             // label2
             // 
@@ -375,13 +375,13 @@ namespace tms_api_test
             this.label3.TabIndex = 7;
             this.label3.Text = "产品列表";
             // 
-            // cobProdcutList
+            // cobProductList
             // 
-            this.cobProdcutList.FormattingEnabled = true;
-            this.cobProdcutList.Location = new System.Drawing.Point(77, 12);
-            this.cobProdcutList.Name = "cobProdcutList";
-            this.cobProdcutList.Size = new System.Drawing.Size(296, 20);
-            this.cobProdcutList.TabIndex = 8;
+            this.cobProductList.FormattingEnabled = true;
+            this.cobProductList.Location = new System.Drawing.Point(77, 12);
+            this.cobProductList.Name = "cobProductList";
+            this.cobProductList.Size = new System.Drawing.Size(296, 20);
+            this.cobProductList.TabIndex = 8;
             // 
             // button1
             // 
@@ -410,12 +410,12 @@ namespace tms_api_test
             this.ClientSize = new System.Drawing.Size(857, 358);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
-            this.Controls.Add(this.cobProdcutList);
+            this.Controls.Add(this.cobProductList);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.cobLableList);
-            this.Controls.Add(this.btnPrintLable);
-            this.Controls.Add(this.btnLable10_10);
+            this.Controls.Add(this.cobLabelList);
+            this.Controls.Add(this.btnPrintLabel);
+            this.Controls.Add(this.btnLabel10_10);
             this.Controls.Add(this.btnCreateOrder);
             this.Name = "frmTMSAPITEST";
             this.Text = "华磊物流通API测试";

@@ -21,8 +21,8 @@ namespace tms_api_test.Tests
             using (frmTMSAPITEST form = new frmTMSAPITEST())
             {
                 Assert.Empty(TmsStandIn.Boxes(form, form.Show));
-                Assert.Equal(new[] { "E邮宝", "E特快", "国际小包挂号" }, Items(form, "cobProdcutList"));
-                Assert.Equal(new[] { "10*10标签", "A4标签" }, Items(form, "cobLableList"));
+                Assert.Equal(new[] { "E邮宝", "E特快", "国际小包挂号" }, Items(form, "cobProductList"));
+                Assert.Equal(new[] { "10*10标签", "A4标签" }, Items(form, "cobLabelList"));
             }
         }
 
@@ -36,7 +36,7 @@ namespace tms_api_test.Tests
                 using (frmTMSAPITEST form = new frmTMSAPITEST())
                 {
                     Assert.Equal(2, TmsStandIn.Boxes(form, form.Show).Count);
-                    Assert.Empty(Items(form, "cobProdcutList"));
+                    Assert.Empty(Items(form, "cobProductList"));
                 }
             }
             finally
@@ -68,13 +68,13 @@ namespace tms_api_test.Tests
             {
                 form.Show();
                 File.Delete("C:\\TEMP\\1.PDF");
-                ComboBox cobLableList = (ComboBox)form.Controls["cobLableList"];
-                cobLableList.Text = "";
-                Assert.Equal(new[] { "请选择打印格式" }, TmsStandIn.Click(form, "btnPrintLable"));
+                ComboBox cobLabelList = (ComboBox)form.Controls["cobLabelList"];
+                cobLabelList.Text = "";
+                Assert.Equal(new[] { "请选择打印格式" }, TmsStandIn.Click(form, "btnPrintLabel"));
                 Assert.False(File.Exists("C:\\TEMP\\1.PDF"));
 
-                cobLableList.SelectedIndex = 1;
-                Assert.Empty(TmsStandIn.Click(form, "btnPrintLable"));
+                cobLabelList.SelectedIndex = 1;
+                Assert.Empty(TmsStandIn.Click(form, "btnPrintLabel"));
                 string pdf = File.ReadAllText("C:\\TEMP\\1.PDF");
                 Assert.StartsWith("%PDF", pdf);
                 Assert.Contains("(Order 298803)", pdf);
@@ -88,7 +88,7 @@ namespace tms_api_test.Tests
             using (frmTMSAPITEST form = new frmTMSAPITEST())
             {
                 form.Show();
-                Assert.Equal(new[] { "处理完成" }, TmsStandIn.Click(form, "btnLable10_10"));
+                Assert.Equal(new[] { "处理完成" }, TmsStandIn.Click(form, "btnLabel10_10"));
                 string pdf = File.ReadAllText("C:\\TEMP\\1.PDF");
                 Assert.Contains("(Order 298803)", pdf);
                 Assert.Contains("(Order 298801)", pdf);
