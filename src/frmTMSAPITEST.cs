@@ -22,7 +22,7 @@ namespace tms_api_test
         private System.Windows.Forms.Button button2;
 
         string m_strURL = "http://www.tms-api.example:8082";
-        System.Net.CookieContainer cookiecontaniner = new System.Net.CookieContainer();
+        System.Net.CookieContainer cookiecontainer = new System.Net.CookieContainer();
 
         private System.ComponentModel.IContainer components = null;
 
@@ -42,7 +42,7 @@ namespace tms_api_test
             try
             {
                 string strUrl = m_strURL + "/getProductList.htm";
-                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                 hd.Timeout = m_Timeout;
                 hd.ReadWriteTimeout = m_Timeout;
                 hd.Response();
@@ -63,7 +63,7 @@ namespace tms_api_test
             try
             {
                 string strUrl = m_strURL + "/selectLabelType.htm";
-                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                 hd.Timeout = m_Timeout;
                 hd.ReadWriteTimeout = m_Timeout;
                 hd.Response();
@@ -85,7 +85,7 @@ namespace tms_api_test
             {
                 //1、取得身份认证信息 
                string strUrl = m_strURL + "/selectAuth.htm?username=ADMIN&password=YOUR_PASSWORD";
-               HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+               HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                hd.Timeout = m_Timeout;
                hd.Response();
    
@@ -100,7 +100,7 @@ namespace tms_api_test
                     + "\",\"customer_userid\":\"" + strUserid
                     + "\",\"orderInvoiceParam\":[{\"invoice_amount\":\"11.00\",\"sku\":\"Strap Buckle 表带  Isssss\",\"invoice_title\":\"Strap Buckle Issssss\",\"invoice_pcs\":\"1\",\"invoice_weight\":\"2\"}]}";
                 strUrl = m_strURL + "/createOrderApi.htm";
-               strRet = PostMoths(strUrl, strParam);
+               strRet = PostMethod(strUrl, strParam);
                 strRet = HttpUtility.UrlDecode(strRet);
 
 
@@ -120,7 +120,7 @@ namespace tms_api_test
         }      
 
 
-        public string PostMoths(string strUrl, string strParam)
+        public string PostMethod(string strUrl, string strParam)
         {
             try
             {
@@ -182,7 +182,7 @@ namespace tms_api_test
                 string strorderid = "298803";
 
                 string strUrl = "http://www.tms-api.example:8089/order/FastRpt/PDF_NEW.aspx?Format=" + drs[0]["format_path"].ToString() + "&PrintType=" + drs[0]["print_type"].ToString() + "&order_id=" + strorderid;
-                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                 hd.Timeout = m_Timeout;
                 hd.Response();
 
@@ -210,7 +210,7 @@ namespace tms_api_test
                 string strOrderids = "298803,298801";
 
                 string strUrl = "http://www.tms-api.example:8089/order/FastRpt/PDF_NEW.aspx?PrintType=lab10_10&order_id=" + strOrderids;
-                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                 hd.Timeout = m_Timeout;
                 hd.Response();
 
@@ -238,7 +238,7 @@ namespace tms_api_test
                 string strorderid = "298803";
 
                 string strUrl = m_strURL + "/getEUBPrintPath.htm?order_id=" + strorderid;
-                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                 hd.Timeout = m_Timeout;
                 hd.Response();
                 string strRet = hd.GetResponseText("utf-8");
@@ -265,7 +265,7 @@ namespace tms_api_test
                 string strorderid = "298803";
 
                 string strUrl = m_strURL + "/getEUBPrintPath.htm?&format=A4&order_id=" + strorderid;
-                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontaniner);
+                HttpData hd = HttpData.Create(new Uri(strUrl), cookiecontainer);
                 hd.Timeout = m_Timeout;
                 hd.Response();
                 string strRet = hd.GetResponseText("utf-8");
