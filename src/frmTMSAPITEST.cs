@@ -127,16 +127,15 @@ namespace tms_api_test
 
                 strParam = strParam.Replace('&', ','); 
 
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(strUrl);
+                WebRequest request = WebRequest.Create(strUrl);
                 request.Method = "POST";
                 request.ContentType = "application/x-www-form-urlencoded";
-                string body = strParam;
-                byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(strParam);
                 request.ContentLength = data.Length;
                 System.IO.Stream requestStream = request.GetRequestStream();
                 requestStream.Write(data, 0, data.Length);
                 requestStream.Close();
-                HttpWebResponse webResponse = (HttpWebResponse)request.GetResponse();
+                WebResponse webResponse = request.GetResponse();
                 Stream myResponseStream = webResponse.GetResponseStream();
                 string line = "";
                 string result = "";
